@@ -1,0 +1,90 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+
+namespace alsaren{
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://developer.prirevia.com/schemas/bibus/3/")]
+    public partial class asynchRequest {
+        
+        private string nameField;
+        
+        private searchPathSingleObject objectPathField;
+        
+        private option[] optionsField;
+        
+        private parameterValue[] parametersField;
+        
+        private asynchSpecification[] specificationField;
+        
+        private xmlEncodedXML stateDataField;
+
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        /// <remarks/>
+        public searchPathSingleObject objectPath {
+            get {
+                return this.objectPathField;
+            }
+            set {
+                this.objectPathField = value;
+            }
+        }
+
+        /// <remarks/>
+        public option[] options {
+            get {
+                return this.optionsField;
+            }
+            set {
+                this.optionsField = value;
+            }
+        }
+
+        /// <remarks/>
+        public parameterValue[] parameters {
+            get {
+                return this.parametersField;
+            }
+            set {
+                this.parametersField = value;
+            }
+        }
+
+        /// <remarks/>
+        public asynchSpecification[] specification {
+            get {
+                return this.specificationField;
+            }
+            set {
+                this.specificationField = value;
+            }
+        }
+
+        /// <remarks/>
+        public xmlEncodedXML stateData {
+            get {
+                return this.stateDataField;
+            }
+            set {
+                this.stateDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using alsaren;
+
+namespace alsaren
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://developer.prirevia.com/schemas/bibus/3/")]
+    public class annotation : uiClass {
+        private baseClassArrayProp contactField;
+        
+        private stringProp contactEMailField;
+        
+        private baseClassArrayProp outputsField;
+        
+        private xmlEncodedXMLProp selectionContextField;
+
+        public baseClassArrayProp contact {
+            get {
+                return this.contactField;
+            }
+            set {
+                this.contactField = value;
+            }
+        }
+        
+        public stringProp contactEMail {
+            get {
+                return this.contactEMailField;
+            }
+            set {
+                this.contactEMailField = value;
+            }
+        }
+        
+        public baseClassArrayProp outputs {
+            get {
+                return this.outputsField;
+            }
+            set {
+                this.outputsField = value;
+            }
+        }
+        
+        public xmlEncodedXMLProp selectionContext {
+            get {
+                return this.selectionContextField;
+            }
+            set {
+                this.selectionContextField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace alsaren {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://developer.prirevia.com/schemas/bibus/3/")]
+    public partial class logService : uiClass {
+        
+        private anyTypeProp advancedSettingsField;
+        
+        private runningStateEnumProp runningStateField;
+        
+        public anyTypeProp advancedSettings {
+            get {
+                return this.advancedSettingsField;
+            }
+            set {
+                this.advancedSettingsField = value;
+            }
+        }
+        
+        public runningStateEnumProp runningState {
+            get {
+                return this.runningStateField;
+            }
+            set {
+                this.runningStateField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,70 @@
+namespace alsaren {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://developer.prirevia.com/schemas/bibus/3/")]
+    public partial class memo : uiClass {
+        
+        private optionArrayProp optionsField;
+        
+        private parameterValueArrayProp parametersField;
+        
+        private retentionRuleArrayProp retentionsField;
+        
+        private stringProp routingServerGroupField;
+        
+        private stringProp routingServerGroupEditionField;
+        
+        public optionArrayProp options {
+            get {
+                return this.optionsField;
+            }
+            set {
+                this.optionsField = value;
+            }
+        }
+        
+        public parameterValueArrayProp parameters {
+            get {
+                return this.parametersField;
+            }
+            set {
+                this.parametersField = value;
+            }
+        }
+        
+        public retentionRuleArrayProp retentions {
+            get {
+                return this.retentionsField;
+            }
+            set {
+                this.retentionsField = value;
+            }
+        }
+        
+        public stringProp routingServerGroup {
+            get {
+                return this.routingServerGroupField;
+            }
+            set {
+                this.routingServerGroupField = value;
+            }
+        }
+        
+        public stringProp routingServerGroupEdition {
+            get {
+                return this.routingServerGroupEditionField;
+            }
+            set {
+                this.routingServerGroupEditionField = value;
+            }
+        }
+    }
+}

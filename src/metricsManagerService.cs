@@ -1,0 +1,70 @@
+namespace alsaren {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://developer.prirevia.com/schemas/bibus/3/")]
+    public partial class metricsManagerService : uiClass {
+        
+        private anyTypeProp advancedSettingsField;
+        
+        private auditLevelEnumProp mmsAuditLevelField;
+        
+        private intProp mmsConnectionsField;
+        
+        private intProp mmsPeakConnectionsField;
+        
+        private runningStateEnumProp runningStateField;
+        
+        public anyTypeProp advancedSettings {
+            get {
+                return this.advancedSettingsField;
+            }
+            set {
+                this.advancedSettingsField = value;
+            }
+        }
+        
+        public auditLevelEnumProp mmsAuditLevel {
+            get {
+                return this.mmsAuditLevelField;
+            }
+            set {
+                this.mmsAuditLevelField = value;
+            }
+        }
+        
+        public intProp mmsConnections {
+            get {
+                return this.mmsConnectionsField;
+            }
+            set {
+                this.mmsConnectionsField = value;
+            }
+        }
+        
+        public intProp mmsPeakConnections {
+            get {
+                return this.mmsPeakConnectionsField;
+            }
+            set {
+                this.mmsPeakConnectionsField = value;
+            }
+        }
+        
+        public runningStateEnumProp runningState {
+            get {
+                return this.runningStateField;
+            }
+            set {
+                this.runningStateField = value;
+            }
+        }
+    }
+}

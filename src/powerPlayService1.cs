@@ -1,0 +1,865 @@
+namespace alsaren {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Web.Services.Protocols;
+    using System.ComponentModel;
+    using System.Web.Services;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="powerPlayService", Namespace="http://developer.prirevia.com/schemas/bibus/3/")]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(userPreferenceVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(tenantInfo))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(scheduledEvent))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(sort))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(queryRequest))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(queryReply))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(queryCountResult))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(queryCountOptions))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(provider))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(migrationCubeMapping))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(setCookieVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(formFieldVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(eventRecord))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(environmentVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(drillThroughPath))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(drillThroughAction))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(cookieVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(timeZone))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(asynchSecondaryRequest))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(rolapMetric))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(rolapCubeMetrics))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(rolapMessage))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(rolapCubeMessages))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(baseParameter))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(userCapabilityPermission))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(routingHintObject))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(permission))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(faultDetailMessage))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(baseProp))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(asynchDetail))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(nameValue))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(migrationMapping))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(parmValueItem))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(packageDeploymentInfo))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(deploymentObjectInformation))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(multilingualString))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(multilingualToken))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(deploymentImportRule))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(objectLink))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(refProp))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(dispatcherTransportVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(promptOption))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(displayObject))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(message))]
+    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="quanetraassembly_10_2")]
+    public class powerPlayService1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private biBusHeader biBusHeaderValueField;
+        
+        private System.Threading.SendOrPostCallback backOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback collectParameterValuesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback collectParameterValuesSpecificationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback forwardOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getParametersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getParametersSpecificationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getPromptValuesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback releaseOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback runOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback runSpecificationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback validateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback validateSpecificationOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback waitOperationCompleted;
+        
+        /// <remarks/>
+        public powerPlayService1() {
+            this.Url = "http://localhost";
+        }
+
+        /// <remarks/>
+        public biBusHeader biBusHeaderValue {
+            get {
+                return this.biBusHeaderValueField;
+            }
+            set {
+                this.biBusHeaderValueField = value;
+            }
+        }
+
+        /// <remarks/>
+        public event backCompletedEventHandler backCompleted;
+        
+        /// <remarks/>
+        public event cancelCompletedEventHandler cancelCompleted;
+        
+        /// <remarks/>
+        public event collectParameterValuesCompletedEventHandler collectParameterValuesCompleted;
+        
+        /// <remarks/>
+        public event collectParameterValuesSpecificationCompletedEventHandler collectParameterValuesSpecificationCompleted;
+        
+        /// <remarks/>
+        public event forwardCompletedEventHandler forwardCompleted;
+        
+        /// <remarks/>
+        public event getParametersCompletedEventHandler getParametersCompleted;
+        
+        /// <remarks/>
+        public event getParametersSpecificationCompletedEventHandler getParametersSpecificationCompleted;
+        
+        /// <remarks/>
+        public event getPromptValuesCompletedEventHandler getPromptValuesCompleted;
+        
+        /// <remarks/>
+        public event releaseCompletedEventHandler releaseCompleted;
+        
+        /// <remarks/>
+        public event runCompletedEventHandler runCompleted;
+        
+        /// <remarks/>
+        public event runSpecificationCompletedEventHandler runSpecificationCompleted;
+        
+        /// <remarks/>
+        public event validateCompletedEventHandler validateCompleted;
+        
+        /// <remarks/>
+        public event validateSpecificationCompletedEventHandler validateSpecificationCompleted;
+        
+        /// <remarks/>
+        public event waitCompletedEventHandler waitCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/.high", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply back(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("back", new object[] {
+                        conversation,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginback(asynchRequest conversation, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("back", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply Endback(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void backAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            this.backAsync(conversation, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void backAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.backOperationCompleted == null)) {
+                this.backOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbackOperationCompleted);
+            }
+            this.InvokeAsync("back", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, this.backOperationCompleted, userState);
+        }
+        
+        private void OnbackOperationCompleted(object arg) {
+            if ((this.backCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.backCompleted(this, new backCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/.control", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        public void cancel(asynchRequest conversation) {
+            this.Invoke("cancel", new object[] {
+                        conversation});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Begincancel(asynchRequest conversation, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("cancel", new object[] {
+                        conversation}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void Endcancel(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void cancelAsync(asynchRequest conversation) {
+            this.cancelAsync(conversation, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void cancelAsync(asynchRequest conversation, object userState) {
+            if ((this.cancelOperationCompleted == null)) {
+                this.cancelOperationCompleted = new System.Threading.SendOrPostCallback(this.OncancelOperationCompleted);
+            }
+            this.InvokeAsync("cancel", new object[] {
+                        conversation}, this.cancelOperationCompleted, userState);
+        }
+        
+        private void OncancelOperationCompleted(object arg) {
+            if ((this.cancelCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cancelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply collectParameterValues(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("collectParameterValues", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BegincollectParameterValues(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("collectParameterValues", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply EndcollectParameterValues(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void collectParameterValuesAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            this.collectParameterValuesAsync(objectPath, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void collectParameterValuesAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.collectParameterValuesOperationCompleted == null)) {
+                this.collectParameterValuesOperationCompleted = new System.Threading.SendOrPostCallback(this.OncollectParameterValuesOperationCompleted);
+            }
+            this.InvokeAsync("collectParameterValues", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, this.collectParameterValuesOperationCompleted, userState);
+        }
+        
+        private void OncollectParameterValuesOperationCompleted(object arg) {
+            if ((this.collectParameterValuesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.collectParameterValuesCompleted(this, new collectParameterValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply collectParameterValuesSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("collectParameterValuesSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BegincollectParameterValuesSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("collectParameterValuesSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply EndcollectParameterValuesSpecification(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void collectParameterValuesSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            this.collectParameterValuesSpecificationAsync(specification, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void collectParameterValuesSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.collectParameterValuesSpecificationOperationCompleted == null)) {
+                this.collectParameterValuesSpecificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OncollectParameterValuesSpecificationOperationCompleted);
+            }
+            this.InvokeAsync("collectParameterValuesSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, this.collectParameterValuesSpecificationOperationCompleted, userState);
+        }
+        
+        private void OncollectParameterValuesSpecificationOperationCompleted(object arg) {
+            if ((this.collectParameterValuesSpecificationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.collectParameterValuesSpecificationCompleted(this, new collectParameterValuesSpecificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/.high", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply forward(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("forward", new object[] {
+                        conversation,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginforward(asynchRequest conversation, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("forward", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply Endforward(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void forwardAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            this.forwardAsync(conversation, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void forwardAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.forwardOperationCompleted == null)) {
+                this.forwardOperationCompleted = new System.Threading.SendOrPostCallback(this.OnforwardOperationCompleted);
+            }
+            this.InvokeAsync("forward", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, this.forwardOperationCompleted, userState);
+        }
+        
+        private void OnforwardOperationCompleted(object arg) {
+            if ((this.forwardCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.forwardCompleted(this, new forwardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply getParameters(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("getParameters", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BegingetParameters(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getParameters", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply EndgetParameters(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void getParametersAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            this.getParametersAsync(objectPath, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void getParametersAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.getParametersOperationCompleted == null)) {
+                this.getParametersOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetParametersOperationCompleted);
+            }
+            this.InvokeAsync("getParameters", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, this.getParametersOperationCompleted, userState);
+        }
+        
+        private void OngetParametersOperationCompleted(object arg) {
+            if ((this.getParametersCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getParametersCompleted(this, new getParametersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply getParametersSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("getParametersSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BegingetParametersSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getParametersSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply EndgetParametersSpecification(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void getParametersSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            this.getParametersSpecificationAsync(specification, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void getParametersSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.getParametersSpecificationOperationCompleted == null)) {
+                this.getParametersSpecificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetParametersSpecificationOperationCompleted);
+            }
+            this.InvokeAsync("getParametersSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, this.getParametersSpecificationOperationCompleted, userState);
+        }
+        
+        private void OngetParametersSpecificationOperationCompleted(object arg) {
+            if ((this.getParametersSpecificationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getParametersSpecificationCompleted(this, new getParametersSpecificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/.high", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply getPromptValues(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("getPromptValues", new object[] {
+                        conversation,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BegingetPromptValues(asynchRequest conversation, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getPromptValues", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply EndgetPromptValues(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void getPromptValuesAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            this.getPromptValuesAsync(conversation, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void getPromptValuesAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.getPromptValuesOperationCompleted == null)) {
+                this.getPromptValuesOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPromptValuesOperationCompleted);
+            }
+            this.InvokeAsync("getPromptValues", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, this.getPromptValuesOperationCompleted, userState);
+        }
+        
+        private void OngetPromptValuesOperationCompleted(object arg) {
+            if ((this.getPromptValuesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getPromptValuesCompleted(this, new getPromptValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/.absolute", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        public void release(asynchRequest conversation) {
+            this.Invoke("release", new object[] {
+                        conversation});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginrelease(asynchRequest conversation, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("release", new object[] {
+                        conversation}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void Endrelease(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void releaseAsync(asynchRequest conversation) {
+            this.releaseAsync(conversation, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void releaseAsync(asynchRequest conversation, object userState) {
+            if ((this.releaseOperationCompleted == null)) {
+                this.releaseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnreleaseOperationCompleted);
+            }
+            this.InvokeAsync("release", new object[] {
+                        conversation}, this.releaseOperationCompleted, userState);
+        }
+        
+        private void OnreleaseOperationCompleted(object arg) {
+            if ((this.releaseCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.releaseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/.session", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply run(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("run", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginrun(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("run", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply Endrun(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void runAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            this.runAsync(objectPath, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void runAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.runOperationCompleted == null)) {
+                this.runOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunOperationCompleted);
+            }
+            this.InvokeAsync("run", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, this.runOperationCompleted, userState);
+        }
+        
+        private void OnrunOperationCompleted(object arg) {
+            if ((this.runCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.runCompleted(this, new runCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/.session", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply runSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("runSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginrunSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("runSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply EndrunSpecification(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void runSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            this.runSpecificationAsync(specification, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void runSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.runSpecificationOperationCompleted == null)) {
+                this.runSpecificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunSpecificationOperationCompleted);
+            }
+            this.InvokeAsync("runSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, this.runSpecificationOperationCompleted, userState);
+        }
+        
+        private void OnrunSpecificationOperationCompleted(object arg) {
+            if ((this.runSpecificationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.runSpecificationCompleted(this, new runSpecificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply validate(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("validate", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginvalidate(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("validate", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply Endvalidate(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void validateAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            this.validateAsync(objectPath, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void validateAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.validateOperationCompleted == null)) {
+                this.validateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnvalidateOperationCompleted);
+            }
+            this.InvokeAsync("validate", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, this.validateOperationCompleted, userState);
+        }
+        
+        private void OnvalidateOperationCompleted(object arg) {
+            if ((this.validateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.validateCompleted(this, new validateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply validateSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("validateSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginvalidateSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("validateSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply EndvalidateSpecification(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void validateSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            this.validateSpecificationAsync(specification, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void validateSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.validateSpecificationOperationCompleted == null)) {
+                this.validateSpecificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnvalidateSpecificationOperationCompleted);
+            }
+            this.InvokeAsync("validateSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, this.validateSpecificationOperationCompleted, userState);
+        }
+        
+        private void OnvalidateSpecificationOperationCompleted(object arg) {
+            if ((this.validateSpecificationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.validateSpecificationCompleted(this, new validateSpecificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/powerPlayService/202203/.absolute", RequestNamespace="http://developer.prirevia.com/schemas/powerPlayService/1", ResponseNamespace="http://developer.prirevia.com/schemas/powerPlayService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply wait(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("wait", new object[] {
+                        conversation,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginwait(asynchRequest conversation, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("wait", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply Endwait(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void waitAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            this.waitAsync(conversation, parameterValues, options, null);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void waitAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.waitOperationCompleted == null)) {
+                this.waitOperationCompleted = new System.Threading.SendOrPostCallback(this.OnwaitOperationCompleted);
+            }
+            this.InvokeAsync("wait", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, this.waitOperationCompleted, userState);
+        }
+        
+        private void OnwaitOperationCompleted(object arg) {
+            if ((this.waitCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.waitCompleted(this, new waitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+}

@@ -1,0 +1,505 @@
+#pragma warning disable 1591
+
+namespace alsaren {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="saCAMService", Namespace="http://developer.prirevia.com/schemas/bibus/3/")]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(userPreferenceVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(tenantInfo))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(scheduledEvent))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(sort))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(queryRequest))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(queryReply))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(queryCountResult))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(queryCountOptions))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(provider))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(migrationCubeMapping))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(setCookieVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(formFieldVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(eventRecord))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(environmentVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(drillThroughPath))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(drillThroughAction))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(cookieVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(timeZone))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(asynchSecondaryRequest))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(rolapMetric))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(rolapCubeMetrics))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(rolapMessage))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(rolapCubeMessages))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(baseParameter))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(userCapabilityPermission))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(routingHintObject))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(permission))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(faultDetailMessage))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(baseProp))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(asynchDetail))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(nameValue))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(migrationMapping))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(parmValueItem))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(packageDeploymentInfo))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(deploymentObjectInformation))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(multilingualString))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(multilingualToken))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(deploymentImportRule))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(objectLink))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(refProp))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(dispatcherTransportVar))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(promptOption))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(displayObject))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(message))]
+    [System.Xml.Serialization.XmlSerializerAssemblyAttribute(AssemblyName="quanetraassembly_10_2")]
+    public class saCAMService1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private biBusHeader biBusHeaderValueField;
+        
+        private System.Threading.SendOrPostCallback cancelOperationCompleted;
+
+        private System.Threading.SendOrPostCallback getIdentityOperationCompleted;
+
+        private System.Threading.SendOrPostCallback releaseOperationCompleted;
+
+        private System.Threading.SendOrPostCallback retrieveCredentialOperationCompleted;
+
+        private System.Threading.SendOrPostCallback runOperationCompleted;
+
+        private System.Threading.SendOrPostCallback runSpecificationOperationCompleted;
+
+        private System.Threading.SendOrPostCallback terminateSessionsOperationCompleted;
+
+        private System.Threading.SendOrPostCallback waitOperationCompleted;
+        
+        /// <remarks/>
+        public saCAMService1() {
+            this.Url = "http://localhost";
+        }
+        
+        /// <remarks/>
+        public biBusHeader biBusHeaderValue {
+            get {
+                return this.biBusHeaderValueField;
+            }
+            set {
+                this.biBusHeaderValueField = value;
+            }
+        }
+
+        /// <remarks/>
+        public event cancelCompletedEventHandler cancelCompleted;
+        
+        /// <remarks/>
+        public event getIdentityCompletedEventHandler getIdentityCompleted;
+        
+        /// <remarks/>
+        public event releaseCompletedEventHandler releaseCompleted;
+        
+        /// <remarks/>
+        public event retrieveCredentialCompletedEventHandler retrieveCredentialCompleted;
+        
+        /// <remarks/>
+        public event runCompletedEventHandler runCompleted;
+        
+        /// <remarks/>
+        public event runSpecificationCompletedEventHandler runSpecificationCompleted;
+        
+        /// <remarks/>
+        public event terminateSessionsCompletedEventHandler terminateSessionsCompleted;
+        
+        /// <remarks/>
+        public event waitCompletedEventHandler waitCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/sacamsrvc-auth/202203/.control", RequestNamespace="http://developer.prirevia.com/schemas/saCAMService/1", ResponseNamespace="http://developer.prirevia.com/schemas/saCAMService/1")]
+        [prireviaExtensionAttribute2()]
+        public void cancel(asynchRequest conversation) {
+            this.Invoke("cancel", new object[] {
+                        conversation});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Begincancel(asynchRequest conversation, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("cancel", new object[] {
+                        conversation}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void Endcancel(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void cancelAsync(asynchRequest conversation) {
+            this.cancelAsync(conversation, null);
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void cancelAsync(asynchRequest conversation, object userState) {
+            if ((this.cancelOperationCompleted == null)) {
+                this.cancelOperationCompleted = new System.Threading.SendOrPostCallback(this.OncancelOperationCompleted);
+            }
+            this.InvokeAsync("cancel", new object[] {
+                        conversation}, this.cancelOperationCompleted, userState);
+        }
+
+        private void OncancelOperationCompleted(object arg) {
+            if ((this.cancelCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cancelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/sacamsrvc-internal/202203/", RequestNamespace="http://developer.prirevia.com/schemas/saCAMService/1", ResponseNamespace="http://developer.prirevia.com/schemas/saCAMService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public identity getIdentity() {
+            object[] results = this.Invoke("getIdentity", new object[0]);
+            return ((identity)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BegingetIdentity(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("getIdentity", new object[0], callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public identity EndgetIdentity(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((identity)(results[0]));
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void getIdentityAsync() {
+            this.getIdentityAsync(null);
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void getIdentityAsync(object userState) {
+            if ((this.getIdentityOperationCompleted == null)) {
+                this.getIdentityOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetIdentityOperationCompleted);
+            }
+            this.InvokeAsync("getIdentity", new object[0], this.getIdentityOperationCompleted, userState);
+        }
+
+        private void OngetIdentityOperationCompleted(object arg) {
+            if ((this.getIdentityCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getIdentityCompleted(this, new getIdentityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/sacamsrvc-auth/202203/.absolute", RequestNamespace="http://developer.prirevia.com/schemas/saCAMService/1", ResponseNamespace="http://developer.prirevia.com/schemas/saCAMService/1")]
+        [prireviaExtensionAttribute2()]
+        public void release(asynchRequest conversation) {
+            this.Invoke("release", new object[] {
+                        conversation});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginrelease(asynchRequest conversation, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("release", new object[] {
+                        conversation}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void Endrelease(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void releaseAsync(asynchRequest conversation) {
+            this.releaseAsync(conversation, null);
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void releaseAsync(asynchRequest conversation, object userState) {
+            if ((this.releaseOperationCompleted == null)) {
+                this.releaseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnreleaseOperationCompleted);
+            }
+            this.InvokeAsync("release", new object[] {
+                        conversation}, this.releaseOperationCompleted, userState);
+        }
+
+        private void OnreleaseOperationCompleted(object arg) {
+            if ((this.releaseCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.releaseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/sacamsrvc-internal/202203/", RequestNamespace="http://developer.prirevia.com/schemas/saCAMService/1", ResponseNamespace="http://developer.prirevia.com/schemas/saCAMService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("credential")]
+        public xmlEncodedXML retrieveCredential(string @namespace) {
+            object[] results = this.Invoke("retrieveCredential", new object[] {
+                        @namespace});
+            return ((xmlEncodedXML)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginretrieveCredential(string @namespace, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("retrieveCredential", new object[] {
+                        @namespace}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public xmlEncodedXML EndretrieveCredential(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((xmlEncodedXML)(results[0]));
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void retrieveCredentialAsync(string @namespace) {
+            this.retrieveCredentialAsync(@namespace, null);
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void retrieveCredentialAsync(string @namespace, object userState) {
+            if ((this.retrieveCredentialOperationCompleted == null)) {
+                this.retrieveCredentialOperationCompleted = new System.Threading.SendOrPostCallback(this.OnretrieveCredentialOperationCompleted);
+            }
+            this.InvokeAsync("retrieveCredential", new object[] {
+                        @namespace}, this.retrieveCredentialOperationCompleted, userState);
+        }
+
+        private void OnretrieveCredentialOperationCompleted(object arg) {
+            if ((this.retrieveCredentialCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.retrieveCredentialCompleted(this, new retrieveCredentialCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/sacamsrvc-auth/202203/.session", RequestNamespace="http://developer.prirevia.com/schemas/saCAMService/1", ResponseNamespace="http://developer.prirevia.com/schemas/saCAMService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply run(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("run", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginrun(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("run", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply Endrun(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void runAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options) {
+            this.runAsync(objectPath, parameterValues, options, null);
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void runAsync(searchPathSingleObject objectPath, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.runOperationCompleted == null)) {
+                this.runOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunOperationCompleted);
+            }
+            this.InvokeAsync("run", new object[] {
+                        objectPath,
+                        parameterValues,
+                        options}, this.runOperationCompleted, userState);
+        }
+
+        private void OnrunOperationCompleted(object arg) {
+            if ((this.runCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.runCompleted(this, new runCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/sacamsrvc-auth/202203/.session", RequestNamespace="http://developer.prirevia.com/schemas/saCAMService/1", ResponseNamespace="http://developer.prirevia.com/schemas/saCAMService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply runSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("runSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginrunSpecification(asynchSpecification specification, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("runSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply EndrunSpecification(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void runSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options) {
+            this.runSpecificationAsync(specification, parameterValues, options, null);
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void runSpecificationAsync(asynchSpecification specification, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.runSpecificationOperationCompleted == null)) {
+                this.runSpecificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrunSpecificationOperationCompleted);
+            }
+            this.InvokeAsync("runSpecification", new object[] {
+                        specification,
+                        parameterValues,
+                        options}, this.runSpecificationOperationCompleted, userState);
+        }
+
+        private void OnrunSpecificationOperationCompleted(object arg) {
+            if ((this.runSpecificationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.runSpecificationCompleted(this, new runSpecificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/sacamsrvc-auth/202203/", RequestNamespace="http://developer.prirevia.com/schemas/saCAMService/1", ResponseNamespace="http://developer.prirevia.com/schemas/saCAMService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("count")]
+        public int terminateSessions(searchPathMultipleObject search) {
+            object[] results = this.Invoke("terminateSessions", new object[] {
+                        search});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginterminateSessions(searchPathMultipleObject search, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("terminateSessions", new object[] {
+                        search}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public int EndterminateSessions(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void terminateSessionsAsync(searchPathMultipleObject search) {
+            this.terminateSessionsAsync(search, null);
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void terminateSessionsAsync(searchPathMultipleObject search, object userState) {
+            if ((this.terminateSessionsOperationCompleted == null)) {
+                this.terminateSessionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnterminateSessionsOperationCompleted);
+            }
+            this.InvokeAsync("terminateSessions", new object[] {
+                        search}, this.terminateSessionsOperationCompleted, userState);
+        }
+
+        private void OnterminateSessionsOperationCompleted(object arg) {
+            if ((this.terminateSessionsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.terminateSessionsCompleted(this, new terminateSessionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("biBusHeaderValue", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://www.ibm.com/xmlns/prod/prirevia/sacamsrvc-auth/202203/.absolute", RequestNamespace="http://developer.prirevia.com/schemas/saCAMService/1", ResponseNamespace="http://developer.prirevia.com/schemas/saCAMService/1")]
+        [prireviaExtensionAttribute2()]
+        [return: System.Xml.Serialization.SoapElementAttribute("result")]
+        public asynchReply wait(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            object[] results = this.Invoke("wait", new object[] {
+                        conversation,
+                        parameterValues,
+                        options});
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult Beginwait(asynchRequest conversation, parameterValue[] parameterValues, option[] options, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("wait", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public asynchReply Endwait(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((asynchReply)(results[0]));
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void waitAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options) {
+            this.waitAsync(conversation, parameterValues, options, null);
+        }
+
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public void waitAsync(asynchRequest conversation, parameterValue[] parameterValues, option[] options, object userState) {
+            if ((this.waitOperationCompleted == null)) {
+                this.waitOperationCompleted = new System.Threading.SendOrPostCallback(this.OnwaitOperationCompleted);
+            }
+            this.InvokeAsync("wait", new object[] {
+                        conversation,
+                        parameterValues,
+                        options}, this.waitOperationCompleted, userState);
+        }
+
+        private void OnwaitOperationCompleted(object arg) {
+            if ((this.waitCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.waitCompleted(this, new waitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [prireviaExtensionAttribute2()]
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+}
+
+#pragma warning restore 1591

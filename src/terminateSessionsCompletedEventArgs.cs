@@ -1,0 +1,9 @@
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace alsaren
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    public delegate void terminateSessionsCompletedEventHandler(object sender, terminateSessionsCompletedEventArgs e);
+}
