@@ -30,20 +30,20 @@ namespace Dispatcher
             return Children.FirstOrDefault(c => c.Name == name);
         }
 
-        /// <summary>The text of a child, or of the child's Value/value when it is a wrapper or a Prop.</summary>
+        /// <summary>The text of a child, or of the child's value when it is a Prop.</summary>
         public string Get(string name)
         {
             Node c = Child(name);
             return c == null ? null : c.Value;
         }
 
-        /// <summary>Text of a leaf, or of its "value"/"Value" child (Props and text wrappers).</summary>
+        /// <summary>Text of a leaf (text wrappers come as plain text), or of its "value" child (Props).</summary>
         public string Value
         {
             get
             {
                 if (Children.Count == 0) return Text;
-                Node v = Child("value") ?? Child("Value");
+                Node v = Child("value");
                 return v == null ? null : v.Value;
             }
         }
