@@ -1,0 +1,284 @@
+using System;
+using System.Linq;
+using System.Web.Services.Protocols;
+using System.Xml;
+using alsaren;
+using Xunit;
+
+/// <summary>J9 to J15: events, notifications, the search index, model metadata, cubes,
+/// configuration and locales, identities and sessions.</summary>
+public class ServiceTests
+{
+    static searchPathSingleObject P(string path) { return StandIn.Path1(path); }
+
+    static parameterValue[] Values(string name, params string[] values)
+    {
+        return new[] { new parameterValue { name = name, value = values.Select(v => new parmValueItem { use = v }).ToArray() } };
+    }
+
+    static string Fault(Action call) { return Assert.Throws<SoapException>(call).Message; }
+
+    /// <summary>The XML that an asynchReply carries in primaryRequest.stateData.</summary>
+    static XmlElement State(asynchReply reply)
+    {
+        var doc = new XmlDocument();
+        doc.LoadXml(reply.primaryRequest.stateData.Value);
+        return doc.DocumentElement;
+    }
+
+    static string[] Texts(XmlElement e, string child) { return e.SelectNodes(child).Cast<XmlNode>().Select(n => n.InnerText).ToArray(); }
+
+    static string Page(asynchReply reply) { return State(reply).SelectSingleNode("page").InnerText; }
+
+    static string Cubes(asynchReply reply)
+    {
+        return string.Join(",", State(reply).SelectNodes("cube").Cast<XmlElement>().Select(c => c.GetAttribute("name") + "=" + c.GetAttribute("state")));
+    }
+
+    [Fact]
+    public void J9_SchedulesAndEvents()
+    {
+        using var s = new StandIn();
+        var em = s.Proxy<eventManagementService1>();
+        DateTime past = DateTime.UtcNow.AddMinutes(-5);
+        string[] ids = Enumerable.Range(0, 4).Select(i => em.runAt(past, P("/content"), null, null)).ToArray();
+        Assert.Equal(4, ids.Distinct().Count());
+        em.holdEvents(new[] { ids[0], ids[1] });
+        em.releaseEvents(new[] { ids[1] });
+        em.delayEventsFor(new[] { ids[2] }, "PT2H");
+        em.cancelEvent(ids[3]);
+        Assert.Equal(1, em.trigger("nightly"));             // ids[1]; ids[0] held, ids[2] later
+        em.updateEvents(new[] { new eventRecord { eventID = ids[2], priority = 2, requestedStartTime = past } });
+        em.releaseEvent(ids[0]);
+        em.holdEvent(ids[0]);
+        em.scheduleEvents(new[] { ids[1] });
+        Assert.Equal(2, em.trigger("nightly"));             // ids[2], ids[1] again
+        em.delayEventsUntil(new[] { ids[0], ids[1] }, past);
+        em.scheduleEvent(ids[0]);
+        em.scheduleEvent(ids[1]);
+        em.cancelEvents(new[] { ids[2] });
+        Assert.Equal(2, em.trigger("nightly"));             // ids[0], ids[1]
+        Assert.Contains("holdEvent: no event with ID '" + ids[3] + "'", Fault(() => em.holdEvent(ids[3])));
+
+        asynchReply r = em.run(P("/content"), Values("region", "north", "south", "west"), null);
+        Assert.Equal("3", Page(em.lastPage(r.primaryRequest, null, null)));
+        Assert.Equal("2", Page(em.previousPage(r.primaryRequest, null, null)));
+        Assert.Equal("1", Page(em.firstPage(r.primaryRequest, null, null)));
+        Assert.Equal("2", Page(em.nextPage(r.primaryRequest, null, null)));
+        Assert.Equal("south", State(em.currentPage(r.primaryRequest, null, null)).SelectSingleNode("value").InnerText);
+    }
+
+    [Fact]
+    public void EventStates_DecideWhatTriggerStarts()
+    {
+        using var s = new StandIn();
+        var em = s.Proxy<eventManagementService1>();
+        string due = em.runAt(DateTime.UtcNow.AddMinutes(-1), P("/content"), null, null);
+        string later = em.runAt(DateTime.UtcNow.AddHours(1), P("/content"), null, null);
+        em.holdEvent(due);
+        Assert.Equal(0, em.trigger("t"));                   // held, and not yet due
+        em.releaseEvents(new[] { due, later });             // releasing one not held leaves it as it is
+        Assert.Equal(1, em.trigger("t"));
+        Assert.Equal(0, em.trigger("t"));                   // a started event starts once
+        em.delayEventsUntil(new[] { later }, DateTime.UtcNow.AddMinutes(-1));
+        em.scheduleEvent(due);                              // a started event scheduled again
+        Assert.Equal(2, em.trigger("t"));
+        em.delayEventsFor(new[] { due }, "PT1H");
+        em.updateEvents(new[] { new eventRecord { eventID = due, priority = 1 } });     // no start time sent: the delay stays
+        em.scheduleEvents(new[] { due, later });
+        Assert.Equal(1, em.trigger("t"));
+        // a batch with an unknown ID changes none; a cancelled event is unknown
+        em.cancelEvent(due);
+        em.scheduleEvent(later);
+        Assert.Contains("no event with ID '" + due + "'", Fault(() => em.holdEvents(new[] { later, due })));
+        Assert.Equal(1, em.trigger("t"));
+        Assert.Contains("runAt: no object at '/content/folder[@name='none']'",
+            Fault(() => em.runAt(DateTime.UtcNow, P("/content/folder[@name='none']"), null, null)));
+        Assert.Contains("'P1' is not a duration", Fault(() => em.delayEventsFor(new[] { later }, "P1")));
+    }
+
+    [Fact]
+    public void J10_Notifications()
+    {
+        using var s = new StandIn();
+        var cm = s.SignOn();
+        var ds = s.Proxy<deliveryService1>();
+        ds.biBusHeaderValue = cm.biBusHeaderValue;
+        var anonymous = s.Proxy<deliveryService1>();
+        ds.addNotification(P("/content"));
+        Assert.Equal("/content", anonymous.addNotification(P("/content")).primaryRequest.objectPath.Value);
+        string admin = "CAMID(\"Local:u:admin\")";
+        Assert.Equal(new[] { admin, "anonymous" }, Texts(State(ds.queryNotification(P("/content"))), "recipient"));
+        Assert.Equal(new[] { "anonymous" }, Texts(State(ds.deleteNotification(P("/content"))), "recipient"));
+        Assert.Equal("1", State(anonymous.deleteAllNotifications()).GetAttribute("deleted"));
+        ds.addNotification(P("/content"));
+        anonymous.addNotification(P("/content"));
+        Assert.Empty(Texts(State(ds.clearNotifications(P("/content"))), "recipient"));
+        Assert.Contains("deleteNotification: '" + admin + "' has no notification of '/content'",
+            Fault(() => ds.deleteNotification(P("/content"))));
+    }
+
+    [Fact]
+    public void J11_SearchTheIndexAndKeepItCurrent()
+    {
+        using var s = new StandIn();
+        var iu = s.Proxy<indexUpdateService1>();
+        Assert.Equal("true", State(iu.add(P("/content"), null, null)).GetAttribute("indexed"));
+        Assert.Equal("true", State(iu.get(P("/content"), null, null)).GetAttribute("indexed"));
+        Assert.Equal("false", State(iu.delete(P("/content"), null, null)).GetAttribute("indexed"));
+        var term = new indexTerm { term = "revenue" };
+        XmlElement t = State(iu.addTermAssociation(term, Values("association", "sales", "income"), null));
+        Assert.Equal("revenue", t.GetAttribute("name"));
+        Assert.Equal(new[] { "sales", "income" }, Texts(t, "association"));
+        Assert.Equal(new[] { "income" }, Texts(State(iu.deleteTermAssociation(term, Values("association", "sales"), null)), "association"));
+        Assert.Empty(Texts(State(iu.deleteTermAssociation(term, null, null)), "association"));   // none named: all
+        Assert.Contains("addTermAssociation: the term is empty", Fault(() => iu.addTermAssociation(new indexTerm { term = "" }, null, null)));
+
+        var se = s.Proxy<indexSearchService1>();
+        asynchReply r = se.run(P("/content"), Values("q", "sales", "income", "costs"), null);
+        Assert.Equal("3", Page(se.lastPage(r.primaryRequest, null, null)));
+        Assert.Equal("2", Page(se.back(r.primaryRequest, null, null)));
+        Assert.Equal("1", Page(se.previousPage(r.primaryRequest, null, null)));
+        Assert.Equal("2", Page(se.forward(r.primaryRequest, null, null)));
+        Assert.Equal("3", Page(se.nextPage(r.primaryRequest, null, null)));
+        Assert.Equal("1", Page(se.firstPage(r.primaryRequest, null, null)));
+        Assert.Equal("sales", State(se.currentPage(r.primaryRequest, null, null)).SelectSingleNode("value").InnerText);
+        Assert.Equal("1", Page(se.getPromptValues(r.primaryRequest, null, null)));
+    }
+
+    [Fact]
+    public void J12_ModelMetadata()
+    {
+        using var s = new StandIn();
+        var md = s.Proxy<metadataService1>();
+        string model = "<model name=\"sales\"><table>orders &amp; returns</table></model>";
+        Assert.Equal(model, md.updateMetadata(new xmlEncodedXML { Value = model }).Value);
+        md.updateMetadata(new xmlEncodedXML { Value = "<model name=\"stock\"/>" });
+        Assert.Equal(model, md.queryMetadata(new xmlEncodedXML { Value = "<query name=\"sales\"/>" }).Value);
+        Assert.Contains("queryMetadata: no model named 'budget'", Fault(() => md.queryMetadata(new xmlEncodedXML { Value = "<query name=\"budget\"/>" })));
+        md.testDataSourceConnection("DSN=sales", null);
+        md.testDataSourceConnection("DSN=sales", null, new xmlEncodedXML { Value = "<url>https://ca/cert</url>" });
+        Assert.Contains("queryMetadata: the request is not XML", Fault(() => md.queryMetadata(new xmlEncodedXML { Value = "sales" })));
+    }
+
+    [Fact]
+    public void J13_Cubes()
+    {
+        using var s = new StandIn();
+        var qs = s.Proxy<queryService1>();
+        string[] both = { "sales", "stock" }, stock = { "stock" };
+        Assert.Equal("sales=running,stock=running", Cubes(qs.startCubes(both, null, null)));
+        Assert.Equal("stock=paused", Cubes(qs.pauseCubes(stock, null, null)));
+        qs.incrementallyLoadCubes(both, null, null);
+        qs.refreshCubeDataCache(stock, null, null);
+        qs.refreshCubeMemberCache(stock, null, null);
+        qs.refreshCubeSecurity(stock, null, null);
+        Assert.Equal("stock=running", Cubes(qs.restartCubes(stock, null, null)));
+        qs.stopCubes(new[] { "sales" }, null, null);
+        Assert.Equal("sales=stopped,stock=running", Cubes(qs.getCubeState(both, null, null)));
+        rolapCubeMetrics m = qs.getCubeMetrics(stock, null, null).Single();
+        Assert.Equal("stock", m.cubeName);
+        Assert.Equal("startCubes=1,pauseCubes=1,incrementallyLoadCubes=1,refreshCubeDataCache=1,refreshCubeMemberCache=1,refreshCubeSecurity=1,restartCubes=1",
+            string.Join(",", m.metrics.Select(x => x.name + "=" + x.value)));
+        rolapCubeMessages[] log = qs.getCubeMessages(both, null, null);
+        Assert.Equal(new[] { "startCubes: running", "incrementallyLoadCubes: running", "stopCubes: stopped" }, log[0].messages.Select(x => x.text));
+        Assert.Equal(7, log[1].messages.Length);
+        qs.clearCubeWorkloadLog(both, null, null);
+        Assert.All(qs.getCubeMessages(both, null, null), c => Assert.Empty(c.messages));
+        qs.testDataSourceConnection("DSN=sales", null);
+        qs.testDataSourceConnection("DSN=sales", null, null);
+        Assert.Equal(new[] { "DSN=sales", "UID=admin" }, qs.testDataSourceConnectionWithInfo("DSN=sales; UID=admin;", null));
+        Assert.Equal(new[] { "DSN=stock" }, qs.testDataSourceConnectionWithInfo("DSN=stock", null, null));
+        Assert.Contains("getCubeState: the cube 'budget' was never started", Fault(() => qs.getCubeState(new[] { "budget" }, null, null)));
+    }
+
+    [Fact]
+    public void CubeStates_AndEmptyConnectionStrings()
+    {
+        using var s = new StandIn();
+        var qs = s.Proxy<queryService1>();
+        string[] c = { "sales" };
+        qs.startCubes(c, null, null);
+        qs.stopCubes(c, null, null);
+        Assert.Equal("sales=stopped", Cubes(qs.refreshCubeDataCache(c, null, null)));   // a refresh keeps the state
+        Assert.Equal("sales=running", Cubes(qs.startCubes(c, null, null)));             // started again, counted twice
+        Assert.Equal(2, qs.getCubeMetrics(c, null, null)[0].metrics.Single(m => m.name == "startCubes").value);
+        // a call naming a cube never started changes none of the others
+        Assert.Contains("pauseCubes: the cube 'budget' was never started", Fault(() => qs.pauseCubes(new[] { "sales", "budget" }, null, null)));
+        Assert.Contains("getCubeMetrics: the cube 'budget'", Fault(() => qs.getCubeMetrics(new[] { "budget" }, null, null)));
+        Assert.Equal("sales=running", Cubes(qs.getCubeState(c, null, null)));
+
+        // every overload reaches the server's operation, which faults on an empty connection string
+        var md = s.Proxy<metadataService1>();
+        Assert.Contains("testDataSourceConnection: the connection string is empty", Fault(() => md.testDataSourceConnection("", null)));
+        Assert.Contains("testDataSourceConnection: the connection string is empty", Fault(() => md.testDataSourceConnection(" ", null, null)));
+        Assert.Contains("testDataSourceConnection: the connection string is empty", Fault(() => qs.testDataSourceConnection("", null)));
+        Assert.Contains("testDataSourceConnection: the connection string is empty", Fault(() => qs.testDataSourceConnection("", null, null)));
+        Assert.Contains("testDataSourceConnectionWithInfo: the connection string is empty", Fault(() => qs.testDataSourceConnectionWithInfo("", null)));
+        Assert.Contains("testDataSourceConnectionWithInfo: the connection string is empty", Fault(() => qs.testDataSourceConnectionWithInfo("", null, null)));
+    }
+
+    [Fact]
+    public void J14_ConfigurationAndLocales()
+    {
+        using var s = new StandIn();
+        var ss = s.Proxy<systemService1>();
+        configurationData cfg = ss.getConfiguration(new[] { configurationDataEnum.supportedContentLocales, configurationDataEnum.productLocaleMap });
+        Assert.Equal(new[] { "en-us", "en-gb", "de-de", "fr-fr", "ja-jp" }, cfg.supportedContentLocales.Select(l => l.id));
+        Assert.Equal("nl=de", string.Join(",", cfg.productLocaleMap.Select(e => e.locale + "=" + e.mappedLocale)));
+        Assert.Null(cfg.supportedProductLocales);
+        Assert.Null(cfg.timeZones);
+        xmlEncodedXML[] samples = ss.getFormatSamples("date");
+        Assert.Equal(cfg.supportedContentLocales.Select(l => "date " + l.id), samples.Select(x =>
+        {
+            var d = new XmlDocument();
+            d.LoadXml(x.Value);
+            return d.DocumentElement.GetAttribute("format") + " " + d.DocumentElement.GetAttribute("locale");
+        }));
+        Assert.Equal("de-ch", ss.normalizeLocale(" DE_ch"));
+        Assert.Equal("en-gb", ss.mapContentLocale("EN_au", true));
+        Assert.Equal("de", ss.mapProductLocale("de_CH", true));
+        Assert.True(ss.validateContentLocale("fr-fr"));
+        Assert.True(ss.validateProductLocale("ja"));
+        Assert.False(ss.validateContentLocale("pt-br"));
+    }
+
+    [Fact]
+    public void LocaleMapping_SupportedThenMappedThenLanguageThenDefault()
+    {
+        using var s = new StandIn();
+        var ss = s.Proxy<systemService1>();
+        Assert.Equal("en-gb", ss.mapContentLocale("en-gb", false));  // supported as is
+        Assert.Equal("en-gb", ss.mapContentLocale("en-au", false));  // the map's entry for the locale
+        Assert.Equal("en-us", ss.mapContentLocale("en-ca", false));  // the map's entry for its language
+        Assert.Equal("en-us", ss.mapContentLocale("pt-br", false));  // nothing: the first supported
+        Assert.Equal("en-us", ss.mapContentLocale("DE-de", false));  // not normalized: compared as given
+        Assert.Equal("de", ss.mapProductLocale("nl-be", false));
+        Assert.Equal("fr", ss.mapProductLocale("fr-ca", false));     // its language is supported
+        Assert.Equal("en", ss.mapProductLocale("pt", false));
+        Assert.True(ss.validateContentLocale("EN_gb"));              // validated when normalized
+        Assert.False(ss.validateProductLocale("en-us"));             // product locales are languages
+        Assert.Contains("getFormatSamples: no format named 'weekday'", Fault(() => ss.getFormatSamples("weekday")));
+    }
+
+    [Fact]
+    public void J15_IdentityAndSessions()
+    {
+        using var s = new StandIn();
+        var cm = s.SignOn();
+        s.SignOn();
+        var reader = s.Proxy<contentManagerService1>();
+        reader.logon(StandIn.Credentials("Local", "reader", "letmein"), null);
+        var cam = s.Proxy<saCAMService1>();
+        cam.biBusHeaderValue = cm.biBusHeaderValue;
+        Assert.Equal("CAMID(\"Local:u:admin\")", cam.getIdentity().self.Single().Value);
+        Assert.Contains("<username>admin</username>", cam.retrieveCredential("Local").Value);
+        Assert.Contains("no credentials for namespace 'Other'", Fault(() => cam.retrieveCredential("Other")));
+        var byReader = s.Proxy<saCAMService1>();
+        byReader.biBusHeaderValue = reader.biBusHeaderValue;
+        Assert.Equal(2, byReader.terminateSessions(new searchPathMultipleObject { Value = "CAMID(\"Local:u:admin\")" }));
+        Assert.Equal("CAMID(\"Local:u:reader\")", byReader.getIdentity().self.Single().Value);
+        Assert.Contains("getIdentity needs a session: sign on first", Fault(() => cam.getIdentity()));   // its session ended
+        Assert.Contains("getIdentity needs a session: sign on first", Fault(() => s.Proxy<saCAMService1>().getIdentity()));
+    }
+}
