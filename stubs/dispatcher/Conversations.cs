@@ -30,12 +30,7 @@ namespace Dispatcher
                 if (Store.Find(path) == null) throw new Fault("run: no object at '" + path + "'");
                 return Start(c, Node.Wrap("objectPath", "searchPathSingleObject", path));
             });
-            On("*.runSpecification", c =>
-            {
-                Node spec = c.Param("specification");
-                if (spec == null || string.IsNullOrEmpty(spec.Value)) throw new Fault("runSpecification: the specification is empty");
-                return Start(c, Node.Array("specification", "asynchSpecification", new[] { spec }));
-            });
+            On("*.runSpecification", c => Start(c, Specification(c)));
             On("*.wait", c =>
             {
                 Conversation conv = Require(c);
@@ -71,6 +66,14 @@ namespace Dispatcher
             Conversations[conv.Id] = conv;
             c.Conversation = conv;
             return Reply(conv);
+        }
+
+        /// <summary>The request's specification, echoed as primaryRequest.specification; a fault when it is empty.</summary>
+        public Node Specification(Call c)
+        {
+            Node spec = c.Param("specification");
+            if (spec == null || string.IsNullOrEmpty(spec.Value)) throw new Fault(c.Req.Operation + ": the specification is empty");
+            return Node.Array("specification", "asynchSpecification", new[] { spec });
         }
 
         /// <summary>The conversation that the request's header names; a fault when it names none,
