@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
 using alsaren;
@@ -43,6 +44,13 @@ public class AsyncTests
             drillPath dp = rs.EndaddDrillPath(rs.BeginaddDrillPath(StandIn.Path1("/content/report[@name='Async']"),
                 new drillPath { defaultName = new tokenProp { value = "D" } }, null, null, null));
             Assert.Equal("/content/report[@name='Async']/drillPath[@name='D']", dp.searchPath.value);
+
+            // an array
+            var cm = s.Proxy<contentManagerService1>();
+            var found = new TaskCompletionSource<queryCompletedEventArgs1>();
+            cm.queryCompleted += (o, e) => found.SetResult(e);
+            cm.queryAsync(new searchPathMultipleObject { Value = "/content//report" }, new[] { propEnum.searchPath }, new sort[0], new queryOptions());
+            Assert.Equal("/content/report[@name='Async']", Done(found).Result.Single().searchPath.value);
 
             // void, and a failing call: its error in Error
             var tested = new TaskCompletionSource<AsyncCompletedEventArgs>();
