@@ -4,6 +4,8 @@ namespace alsaren {
     using System.Diagnostics;
     using System.Xml.Serialization;
     
+    // Enums that no job sends or reads hold a single value: the XML serializer refuses an enum
+    // without members.
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
