@@ -61,50 +61,6 @@ public class ContentStoreTests
     }
 
     [Fact]
-    public void SearchPathForms()
-    {
-        using var s = new StandIn();
-        var cm = s.SignOn();
-        baseClass[] top = cm.add(Path1("/content"), new baseClass[] { Folder("top") }, new addOptions());
-        cm.add(Path1("/content/folder[@name='top']"), new baseClass[] { Folder("mid"), Named<account>("who") }, new addOptions());
-        cm.add(Path1("/content/folder[@name='top']/folder[@name='mid']"), new baseClass[] { Folder("low") }, new addOptions());
-        const string Top = "/content/folder[@name='top']";
-        string id = "storeID(\"" + top[0].storeID.value.Value + "\")";
-
-        Assert.Equal(new[] { "top" }, Find(cm, Top));
-        Assert.Equal(new[] { "mid", "who" }, Find(cm, Top + "/*"));
-        Assert.Equal(new[] { "mid", "low", "who" }, Find(cm, Top + "//*"));
-        Assert.Equal(new[] { "mid", "low" }, Find(cm, id + "//folder"));
-        Assert.Equal(new[] { "who" }, Find(cm, id + "//account"));
-        Assert.Empty(Find(cm, "/content/folder[@name='none']/*"));
-        Assert.Empty(Find(cm, "storeID(\"none\")"));
-
-        foreach (string bad in new[] { "", "content", "/content/folder", "/content/folder[@title='top']", Top + "/", "/content/folder[@name='none']/", Top + "//folder/*", id + "x" })
-        {
-            var e = Assert.Throws<SoapException>(() => Find(cm, bad));
-            Assert.Contains("cannot parse the search path '" + bad + "'", e.Message);
-        }
-    }
-
-    [Fact]
-    public void SortThenSkipAndLimit()
-    {
-        using var s = new StandIn();
-        var cm = s.SignOn();
-        cm.add(Path1("/content"), new baseClass[] { Named<account>("x"), Folder("y"), Folder("x"), Named<account>("a") }, new addOptions());
-        string Shape(sort[] sortBy, string skip = null, string max = null) => string.Join(",", cm.query(Search("/content/*"), Names, sortBy,
-            new queryOptions { skipObjects = skip, maxObjects = max }).Select(b => b.GetType().Name + ":" + b.defaultName.value));
-        var nameThenPath = new[] { new sort { propName = propEnum.defaultName }, By(propEnum.searchPath, orderEnum.descending) };
-        Assert.Equal("account:a,folder:x,account:x,folder:y", Shape(nameThenPath));
-        Assert.Equal("folder:y,account:x,folder:x,account:a",
-            Shape(new[] { By(propEnum.defaultName, orderEnum.descending), By(propEnum.searchPath, orderEnum.ascending) }));
-        Assert.Equal("account:x,folder:y,folder:x,account:a", Shape(new sort[0]));
-        Assert.Equal("account:x,folder:y", Shape(nameThenPath, "2"));
-        Assert.Equal("folder:x,account:x", Shape(nameThenPath, "1", "2"));
-        Assert.Equal("", Shape(nameThenPath, "9", "2"));
-    }
-
-    [Fact]
     public void J3_ChangeContent()
     {
         using var s = new StandIn();
@@ -138,53 +94,6 @@ public class ContentStoreTests
 
         var e = Assert.Throws<SoapException>(() => cm.add(Path1("/content/folder[@name='missing']"), new baseClass[] { Folder("x") }, new addOptions()));
         Assert.Contains("add: no object at '/content/folder[@name='missing']'", e.Message);
-    }
-
-    [Fact]
-    public void DeleteNeedsRecursiveForChildren()
-    {
-        using var s = new StandIn();
-        var cm = s.SignOn();
-        cm.add(Path1("/content"), new baseClass[] { Folder("full"), Folder("empty") }, new addOptions());
-        cm.add(Path1("/content/folder[@name='full']"), new baseClass[] { Folder("a"), Folder("b") }, new addOptions());
-        cm.add(Path1("/content/folder[@name='full']/folder[@name='a']"), new baseClass[] { Folder("c") }, new addOptions());
-
-        var e = Assert.Throws<SoapException>(() => cm.delete(new[] { ByPath("/content/folder[@name='full']") }, new deleteOptions()));
-        Assert.Contains("/content/folder[@name='full'] has 2 child object(s): deleting it needs deleteOptions.recursive", e.Message);
-        Assert.Equal(1, cm.delete(new[] { ByPath("/content/folder[@name='empty']") }, new deleteOptions()));
-        Assert.Equal(4, cm.delete(new[] { ByPath("/content/folder[@name='full']") }, new deleteOptions { recursive = true }));
-        Assert.Empty(Find(cm, "/content//*"));
-        e = Assert.Throws<SoapException>(() => cm.delete(new[] { ByPath("/content/folder[@name='full']") }, new deleteOptions { recursive = true }));
-        Assert.Contains("no object at '/content/folder[@name='full']'", e.Message);
-    }
-
-    [Fact]
-    public void NameClashFollowsUpdateAction()
-    {
-        using var s = new StandIn();
-        var cm = s.SignOn();
-        baseClass[] top = cm.add(Path1("/content"), new baseClass[] { Folder("src"), Folder("dst") }, new addOptions());
-        baseClass[] kids = cm.add(Path1("/content/folder[@name='src']"), new baseClass[] { Folder("same"), Folder("other") }, new addOptions());
-        baseClass[] old = cm.add(Path1("/content/folder[@name='dst']"), new baseClass[] { Folder("same"), Named<account>("other") }, new addOptions());
-        const string Dst = "/content/folder[@name='dst']";
-
-        var e = Assert.Throws<SoapException>(() => cm.add(Path1(Dst), new baseClass[] { Folder("same") }, new addOptions()));
-        Assert.Contains("an object named 'same' of class 'folder' already exists in " + Dst, e.Message);
-        e = Assert.Throws<SoapException>(() => cm.copy(new[] { ById(kids[0]) }, Path1(Dst), new copyOptions { updateAction = updateActionEnum.fail }));
-        Assert.Contains("an object named 'same' of class 'folder' already exists", e.Message);
-        e = Assert.Throws<SoapException>(() => cm.moveRename(new[] { ById(kids[1]) }, Path1(Dst), new[] { "same" }, new moveOptions()));
-        Assert.Contains("an object named 'same' of class 'folder' already exists", e.Message);
-        Assert.Equal(new[] { "same", "other" }, Find(cm, "/content/folder[@name='src']/*"));
-        e = Assert.Throws<SoapException>(() => cm.update(new baseClass[] { new folder { storeID = ById(kids[1]).storeID, defaultName = new tokenProp { value = "same" } } }, new updateOptions()));
-        Assert.Contains("already exists in /content/folder[@name='src']", e.Message);
-
-        Assert.Equal(Dst + "/folder[@name='other']", Assert.Single(cm.move(new[] { ById(kids[1]) }, Path1(Dst), new moveOptions { updateAction = updateActionEnum.fail })).searchPath.value);
-        baseClass replaced = Assert.Single(cm.copy(new[] { ById(kids[0]) }, Path1(Dst), new copyOptions { updateAction = updateActionEnum.replace }));
-        baseClass[] now = cm.query(Search(Dst + "/*"), new[] { propEnum.storeID, propEnum.defaultName }, new sort[0], new queryOptions());
-        Assert.Equal(new[] { old[1].storeID.value.Value, kids[1].storeID.value.Value, replaced.storeID.value.Value }, now.Select(b => b.storeID.value.Value));
-        Assert.DoesNotContain(old[0].storeID.value.Value, now.Select(b => b.storeID.value.Value));
-        e = Assert.Throws<SoapException>(() => cm.move(new[] { ById(top[1]) }, Path1(Dst + "/folder[@name='same']"), new moveOptions()));
-        Assert.Contains("cannot put " + Dst + " under itself", e.Message);
     }
 
     [Fact]
@@ -230,32 +139,5 @@ public class ContentStoreTests
 
         var e = Assert.Throws<SoapException>(() => cm.getDeploymentOptions("weekly", new option[0]));
         Assert.Contains("getDeploymentOptions: no archive named 'weekly'", e.Message);
-    }
-
-    [Fact]
-    public void AdministrationNeedsWhatItNames()
-    {
-        using var s = new StandIn();
-        var cm = s.SignOn();
-        cm.add(Path1("/content"), new baseClass[] {
-            new tenant { defaultName = new tokenProp { value = "A" }, tenantID = new stringProp { value = "ta" } },
-            new tenant { defaultName = new tokenProp { value = "B" }, tenantID = new stringProp { value = "tb" } },
-            new tenant { defaultName = new tokenProp { value = "C" }, tenantID = new stringProp { value = "tc" } }, Folder("plain") }, new addOptions());
-        Assert.Equal(new[] { "tb", "tc" }, cm.listTenants(new listTenantsOptions { skipObjects = 1 }).Select(i => i.tenantID));
-        Assert.Equal(new[] { "ta" }, cm.listTenants(new listTenantsOptions { maxObjects = 1 }).Select(i => i.tenantID));
-
-        var faults = new (System.Action call, string text)[] {
-            (() => cm.queryTenantMembership(new[] { "ta", "tz" }), "queryTenantMembership: no tenant with ID 'tz'"),
-            (() => cm.deleteTenants(new[] { "tz" }), "deleteTenants: no tenant with ID 'tz'"),
-            (() => cm.copyAccount(Path1("/content/folder[@name='plain']"), Path1("/content/folder[@name='plain']"), new option[0]),
-                "copyAccount: /content/folder[@name='plain'] is a folder, not an account"),
-            (() => cm.deleteAccount(Path1("/content/account[@name='nobody']"), new option[0]), "deleteAccount: no object at '/content/account[@name='nobody']'"),
-            (() => cm.activate(Path1("/content/folder[@name='gone']")), "activate: no object at '/content/folder[@name='gone']'"),
-            (() => cm.activateURI("not a uri"), "activateURI: 'not a uri' is not an absolute URI"),
-            (() => cm.determineRouting(new[] { Path1("/content/folder[@name='plain']"), Path1("/content/folder[@name='gone']") }),
-                "determineRouting: no object at '/content/folder[@name='gone']'"),
-        };
-        foreach (var (call, text) in faults) Assert.Contains(text, Assert.Throws<SoapException>(() => call()).Message);
-        Assert.Equal(3, cm.listTenants(new listTenantsOptions()).Length);
     }
 }

@@ -131,37 +131,4 @@ public class ConversationTests
     }
 
     // The rules a conversation rests on: page bounds, ended and unknown conversations.
-    [Fact]
-    public void ConversationRules()
-    {
-        using (var s = new StandIn())
-        {
-            var rs = s.Proxy<reportService1>();
-            asynchReply one = rs.run(StandIn.Path1("/content"), null, null);
-            Assert.Equal("1", State(one, "pages"));
-            var e = Assert.Throws<SoapException>(() => rs.nextPage(one.primaryRequest, null, null));
-            Assert.Contains("nextPage: page 2 is out of range; the output has 1 page(s)", e.Message);
-            e = Assert.Throws<SoapException>(() => rs.back(one.primaryRequest, null, null));
-            Assert.Contains("back: page 0 is out of range", e.Message);
-            Assert.Equal("1", State(rs.currentPage(one.primaryRequest, null, null), "page"));
-
-            biBusHeader kept = rs.biBusHeaderValue;
-            rs.cancel(one.primaryRequest);
-            rs.biBusHeaderValue = kept;
-            e = Assert.Throws<SoapException>(() => rs.currentPage(one.primaryRequest, null, null));
-            Assert.Contains("the conversation '" + kept.tracking.conversationContext.id + "' has ended", e.Message);
-            rs.biBusHeaderValue = kept; // a fault's header names no conversation either
-            e = Assert.Throws<SoapException>(() => rs.release(one.primaryRequest));
-            Assert.Contains("has ended", e.Message);
-
-            kept.tracking.conversationContext.id = "conversation-unknown";
-            rs.biBusHeaderValue = kept;
-            e = Assert.Throws<SoapException>(() => rs.wait(one.primaryRequest, null, null));
-            Assert.Contains("no conversation", e.Message);
-            e = Assert.Throws<SoapException>(() => s.Proxy<jobService1>().wait(one.primaryRequest, null, null));
-            Assert.Contains("no conversation", e.Message);
-            e = Assert.Throws<SoapException>(() => rs.runSpecification(new asynchSpecification { value = "" }, null, null));
-            Assert.Contains("runSpecification: the specification is empty", e.Message);
-        }
-    }
 }

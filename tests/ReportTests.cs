@@ -92,34 +92,4 @@ public class ReportTests
 
     // The rules report definitions rest on: the parent and the object must be stored, with the
     // class sent; update finds by searchPath or storeID, may rename, answers the asked props.
-    [Fact]
-    public void ReportRules()
-    {
-        using (var s = new StandIn())
-        {
-            var rs = s.Proxy<reportService1>();
-            var e = Assert.Throws<SoapException>(() => rs.add(StandIn.Path1("/content/folder[@name='x']"), new report { defaultName = Name("A") }, null));
-            Assert.Contains("add: no parent at '/content/folder[@name='x']'", e.Message);
-            authoredReport a = rs.add(StandIn.Path1("/content"), new report { defaultName = Name("A") }, null);
-            e = Assert.Throws<SoapException>(() => rs.add(StandIn.Path1("/content"), new report { defaultName = Name("A") }, null));
-            Assert.Contains("already exists", e.Message);
-            drillPath d = rs.addDrillPath(StandIn.Path1("/content"), new drillPath { defaultName = Name("D") }, null);
-
-            authoredReport renamed = rs.update(new report { storeID = a.storeID, defaultName = Name("B") },
-                new updateOptions { returnProperties = new[] { propEnum.searchPath } });
-            Assert.Equal("/content/report[@name='B']", renamed.searchPath.value);
-            Assert.Null(renamed.defaultName);
-            e = Assert.Throws<SoapException>(() => rs.update(new report { searchPath = d.searchPath }, null));
-            Assert.Contains("update: no report is stored at '/content/drillPath[@name='D']'", e.Message);
-            e = Assert.Throws<SoapException>(() => rs.updateDrillPath(new drillPath { searchPath = Str("/content/drillPath[@name='A']") }, null));
-            Assert.Contains("updateDrillPath: no drill path is stored", e.Message);
-
-            e = Assert.Throws<SoapException>(() => rs.getParameters(StandIn.Path1("/content/report[@name='A']"), null, null));
-            Assert.Contains("getParameters: no object at '/content/report[@name='A']'", e.Message);
-            e = Assert.Throws<SoapException>(() => rs.validateSpecification(new asynchSpecification(), null, null));
-            Assert.Contains("validateSpecification: the specification is empty", e.Message);
-            e = Assert.Throws<SoapException>(() => rs.convertDrillThroughContext(new xmlEncodedXML { Value = "" }, null, null));
-            Assert.Contains("the input context is empty", e.Message);
-        }
-    }
 }

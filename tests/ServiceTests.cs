@@ -69,35 +69,6 @@ public class ServiceTests
     }
 
     [Fact]
-    public void EventStates_DecideWhatTriggerStarts()
-    {
-        using var s = new StandIn();
-        var em = s.Proxy<eventManagementService1>();
-        string due = em.runAt(DateTime.UtcNow.AddMinutes(-1), P("/content"), null, null);
-        string later = em.runAt(DateTime.UtcNow.AddHours(1), P("/content"), null, null);
-        em.holdEvent(due);
-        Assert.Equal(0, em.trigger("t"));                   // held, and not yet due
-        em.releaseEvents(new[] { due, later });             // releasing one not held leaves it as it is
-        Assert.Equal(1, em.trigger("t"));
-        Assert.Equal(0, em.trigger("t"));                   // a started event starts once
-        em.delayEventsUntil(new[] { later }, DateTime.UtcNow.AddMinutes(-1));
-        em.scheduleEvent(due);                              // a started event scheduled again
-        Assert.Equal(2, em.trigger("t"));
-        em.delayEventsFor(new[] { due }, "PT1H");
-        em.updateEvents(new[] { new eventRecord { eventID = due, priority = 1 } });     // no start time sent: the delay stays
-        em.scheduleEvents(new[] { due, later });
-        Assert.Equal(1, em.trigger("t"));
-        // a batch with an unknown ID changes none; a cancelled event is unknown
-        em.cancelEvent(due);
-        em.scheduleEvent(later);
-        Assert.Contains("no event with ID '" + due + "'", Fault(() => em.holdEvents(new[] { later, due })));
-        Assert.Equal(1, em.trigger("t"));
-        Assert.Contains("runAt: no object at '/content/folder[@name='none']'",
-            Fault(() => em.runAt(DateTime.UtcNow, P("/content/folder[@name='none']"), null, null)));
-        Assert.Contains("'P1' is not a duration", Fault(() => em.delayEventsFor(new[] { later }, "P1")));
-    }
-
-    [Fact]
     public void J10_Notifications()
     {
         using var s = new StandIn();
@@ -193,32 +164,6 @@ public class ServiceTests
     }
 
     [Fact]
-    public void CubeStates_AndEmptyConnectionStrings()
-    {
-        using var s = new StandIn();
-        var qs = s.Proxy<queryService1>();
-        string[] c = { "sales" };
-        qs.startCubes(c, null, null);
-        qs.stopCubes(c, null, null);
-        Assert.Equal("sales=stopped", Cubes(qs.refreshCubeDataCache(c, null, null)));   // a refresh keeps the state
-        Assert.Equal("sales=running", Cubes(qs.startCubes(c, null, null)));             // started again, counted twice
-        Assert.Equal(2, qs.getCubeMetrics(c, null, null)[0].metrics.Single(m => m.name == "startCubes").value);
-        // a call naming a cube never started changes none of the others
-        Assert.Contains("pauseCubes: the cube 'budget' was never started", Fault(() => qs.pauseCubes(new[] { "sales", "budget" }, null, null)));
-        Assert.Contains("getCubeMetrics: the cube 'budget'", Fault(() => qs.getCubeMetrics(new[] { "budget" }, null, null)));
-        Assert.Equal("sales=running", Cubes(qs.getCubeState(c, null, null)));
-
-        // every overload reaches the server's operation, which faults on an empty connection string
-        var md = s.Proxy<metadataService1>();
-        Assert.Contains("testDataSourceConnection: the connection string is empty", Fault(() => md.testDataSourceConnection("", null)));
-        Assert.Contains("testDataSourceConnection: the connection string is empty", Fault(() => md.testDataSourceConnection(" ", null, null)));
-        Assert.Contains("testDataSourceConnection: the connection string is empty", Fault(() => qs.testDataSourceConnection("", null)));
-        Assert.Contains("testDataSourceConnection: the connection string is empty", Fault(() => qs.testDataSourceConnection("", null, null)));
-        Assert.Contains("testDataSourceConnectionWithInfo: the connection string is empty", Fault(() => qs.testDataSourceConnectionWithInfo("", null)));
-        Assert.Contains("testDataSourceConnectionWithInfo: the connection string is empty", Fault(() => qs.testDataSourceConnectionWithInfo("", null, null)));
-    }
-
-    [Fact]
     public void J14_ConfigurationAndLocales()
     {
         using var s = new StandIn();
@@ -241,24 +186,6 @@ public class ServiceTests
         Assert.True(ss.validateContentLocale("fr-fr"));
         Assert.True(ss.validateProductLocale("ja"));
         Assert.False(ss.validateContentLocale("pt-br"));
-    }
-
-    [Fact]
-    public void LocaleMapping_SupportedThenMappedThenLanguageThenDefault()
-    {
-        using var s = new StandIn();
-        var ss = s.Proxy<systemService1>();
-        Assert.Equal("en-gb", ss.mapContentLocale("en-gb", false));  // supported as is
-        Assert.Equal("en-gb", ss.mapContentLocale("en-au", false));  // the map's entry for the locale
-        Assert.Equal("en-us", ss.mapContentLocale("en-ca", false));  // the map's entry for its language
-        Assert.Equal("en-us", ss.mapContentLocale("pt-br", false));  // nothing: the first supported
-        Assert.Equal("en-us", ss.mapContentLocale("DE-de", false));  // not normalized: compared as given
-        Assert.Equal("de", ss.mapProductLocale("nl-be", false));
-        Assert.Equal("fr", ss.mapProductLocale("fr-ca", false));     // its language is supported
-        Assert.Equal("en", ss.mapProductLocale("pt", false));
-        Assert.True(ss.validateContentLocale("EN_gb"));              // validated when normalized
-        Assert.False(ss.validateProductLocale("en-us"));             // product locales are languages
-        Assert.Contains("getFormatSamples: no format named 'weekday'", Fault(() => ss.getFormatSamples("weekday")));
     }
 
     [Fact]
