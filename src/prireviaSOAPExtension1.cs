@@ -100,17 +100,16 @@ namespace alsaren
         /// </summary>
         private String removeValue(String inboundSOAP){
         
-            int startTag = 0;
             int parseSOAP = 0;
             int needMatchingEndTag = 0;
         
             while (parseSOAP != -1)
             {
-                parseSOAP = inboundSOAP.IndexOf("<Value xsi:type=\"xsd:string\">", startTag, StringComparison.Ordinal);
+                parseSOAP = inboundSOAP.IndexOf("<Value xsi:type=\"xsd:string\">", 0, StringComparison.Ordinal);
         
                 if (parseSOAP == -1)
                 {
-                    needMatchingEndTag = inboundSOAP.IndexOf("<Value>", startTag);
+                    needMatchingEndTag = inboundSOAP.IndexOf("<Value>", 0);
                     // A match at offset 0 is treated as not found by the "> 0" tests. This is
                     // harmless, since a SOAP envelope never starts with a Value tag.
                     if (needMatchingEndTag > 0)
@@ -121,10 +120,6 @@ namespace alsaren
         
                 if (parseSOAP > 0)
                 {
-                    // startTag moves past the closing tag so the next search does not restart from
-                    // the beginning. It becomes -1 if no closing tag exists, which would throw on
-                    // the next IndexOf.
-                    startTag = inboundSOAP.IndexOf("</Value>", parseSOAP);
                     if (needMatchingEndTag > 0)
                     {
                         inboundSOAP = inboundSOAP.Replace("<Value>", "");

@@ -60,6 +60,7 @@ public class DialectTests
         const string end = "</soap:Body></soap:Envelope>";
         Assert.Equal("<soap:Body><a>x</a><b>y</b>" + end, Call(ext, "removeValue", "<soap:Body><a><Value xsi:type=\"xsd:string\">x</Value></a><b><Value xsi:type=\"xsd:string\">y</Value></b>" + end));
         Assert.Equal("<soap:Body><a>x</a>" + end, Call(ext, "removeValue", "<soap:Body><a><Value>x</Value></a>" + end));
+        Assert.Equal("<soap:Body><a>x</a><b>y</b>" + end, Call(ext, "removeValue", "<soap:Body><a><Value>x</Value></a><b><Value xsi:type=\"xsd:string\">y</Value></b>" + end));
         // answers: only the exact bus: type is wrapped, guid without a type, and never twice
         string answer = "<r><p xsi:type=\"bus:searchPathSingleObject\">/c</p><q xsi:type=\"bus:searchPathSingleObjectArray\">z</q></r>";
         string once = (string)Call(ext, "addValue", answer, "searchPathSingleObject", true);
