@@ -138,6 +138,7 @@ namespace alsaren
             {
                 System.Console.Out.WriteLine("Exception encountered during BIBusHeader conversion!");
                 System.Console.Out.WriteLine(ex.Message);
+                throw;
             }
         }
 
@@ -163,7 +164,7 @@ namespace alsaren
             foreach (XmlNode childNode in nl)
             {
                 // GetNamedItem returns null when the type attribute is not in the xsi namespace,
-                // and then .Value throws. The exception is caught in modifyResponse.
+                // and then .Value throws. modifyResponse reports the exception and rethrows it.
                 string attrVal = childNode.Attributes.GetNamedItem(typeAttr, xsiURI).Value;
                 if ((childNode.SelectSingleNode("Value") == null) && (attrVal.EndsWith(":" + optionType)))
                 {
