@@ -80,17 +80,16 @@ namespace alsaren
         private String removeValue(String inboundSOAP)
         {
 
-            int startTag = 0;
             int parseSOAP = 0;
             int needMatchingEndTag = 0;
 
             while (parseSOAP != -1)
             {
-                parseSOAP = inboundSOAP.IndexOf("<Value xsi:type=\"xsd:string\">", startTag, StringComparison.Ordinal);
+                parseSOAP = inboundSOAP.IndexOf("<Value xsi:type=\"xsd:string\">", 0, StringComparison.Ordinal);
 
                 if (parseSOAP == -1)
                 {
-                    needMatchingEndTag = inboundSOAP.IndexOf("<Value>", startTag);
+                    needMatchingEndTag = inboundSOAP.IndexOf("<Value>", 0);
                     if (needMatchingEndTag > 0)
                     {
                         parseSOAP = needMatchingEndTag;
@@ -99,7 +98,6 @@ namespace alsaren
 
                 if (parseSOAP > 0)
                 {
-                    startTag = inboundSOAP.IndexOf("</Value>", parseSOAP);
                     if (needMatchingEndTag > 0)
                     {
                         inboundSOAP = inboundSOAP.Replace("<Value>", "");
