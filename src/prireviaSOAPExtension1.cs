@@ -138,8 +138,7 @@ namespace alsaren
         }
 
         /// <summary>
-        /// Failures are only written to the console. The response is then deserialized from
-        /// whatever state newStream was left in.
+        /// Failures are written to the console and rethrown, so the call fails with their cause.
         /// </summary>
         public void adjustBiBusHeader(SoapMessage message)
         {
@@ -159,6 +158,7 @@ namespace alsaren
             {
                 System.Console.Out.WriteLine("Exception encountered during BIBusHeader conversion!");
                 System.Console.Out.WriteLine(ex.Message);
+                throw;
             }
         }
 
