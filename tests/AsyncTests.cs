@@ -14,7 +14,7 @@ public class AsyncTests
         return done.Task.Result;
     }
 
-    // J17: XAsync raising XCompleted with a typed Result, and BeginX/EndX, for each return shape;
+    // XAsync raising XCompleted with a typed Result, and BeginX/EndX, for each return shape;
     // a failing call's error arrives in Error, not thrown.
     [Fact]
     public void CallsThatDontBlock()

@@ -3,7 +3,7 @@ using System.Web.Services.Protocols;
 using alsaren;
 using Xunit;
 
-/// <summary>J2 find content, J3 change content, J4 administer the content store, through contentManagerService1.</summary>
+/// <summary>Finding, changing and administering the content store, through contentManagerService1.</summary>
 public class ContentStoreTests
 {
     static T Named<T>(string name) where T : baseClass, new() { return new T { defaultName = new tokenProp { value = name } }; }
@@ -21,7 +21,7 @@ public class ContentStoreTests
     static sort By(propEnum prop, orderEnum order) { return new sort { propName = prop, order = order }; }
 
     [Fact]
-    public void J2_FindContent()
+    public void FindContent()
     {
         using var s = new StandIn();
         var cm = s.SignOn();
@@ -61,7 +61,7 @@ public class ContentStoreTests
     }
 
     [Fact]
-    public void J3_ChangeContent()
+    public void ChangeContent()
     {
         using var s = new StandIn();
         var cm = s.SignOn();
@@ -97,7 +97,7 @@ public class ContentStoreTests
     }
 
     [Fact]
-    public void J4_AdministerTheContentStore()
+    public void AdministerTheContentStore()
     {
         using var s = new StandIn();
         var cm = s.SignOn();

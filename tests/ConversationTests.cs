@@ -24,7 +24,7 @@ public class ConversationTests
         return h == null || h.tracking == null ? null : h.tracking.conversationContext;
     }
 
-    // J5: run / runSpecification / wait / cancel / release on every proxy that has them.
+    // Run / runSpecification / wait / cancel / release on every proxy that has them.
     [Fact]
     public void RunAndFollowConversationOnEveryProxy()
     {
@@ -68,7 +68,7 @@ public class ConversationTests
         return System.Xml.Linq.XElement.Parse(r.primaryRequest.stateData.Value).Element(field).Value;
     }
 
-    // J6: output and navigation of a report's conversation; a call after release faults.
+    // Output and navigation of a report's conversation; a call after release faults.
     [Fact]
     public void ReportOutputAndNavigation()
     {
@@ -103,7 +103,7 @@ public class ConversationTests
         }
     }
 
-    // J16: monitorService1's background and page calls; agentService.deleteHotList needs its object.
+    // monitorService1's background and page calls; agentService.deleteHotList needs its object.
     [Fact]
     public void MonitorAndAgents()
     {

@@ -8,7 +8,7 @@ public class ReportTests
     static stringProp Str(string v) { return new stringProp { value = v }; }
     static tokenProp Name(string v) { return new tokenProp { value = v }; }
 
-    // J7: prompts, parameters and validation; an empty connection string is a fault.
+    // Prompts, parameters and validation; an empty connection string is a fault.
     [Fact]
     public void PromptsParametersAndValidation()
     {
@@ -51,7 +51,7 @@ public class ReportTests
         }
     }
 
-    // J8: report definitions and drill paths stored and read back; update of a report that isn't stored faults.
+    // Report definitions and drill paths stored and read back; update of a report that isn't stored faults.
     [Fact]
     public void ReportDefinitionsAndDrillPaths()
     {

@@ -5,7 +5,7 @@ using System.Xml;
 using alsaren;
 using Xunit;
 
-/// <summary>J9 to J15: events, notifications, the search index, model metadata, cubes,
+/// <summary>Events, notifications, the search index, model metadata, cubes,
 /// configuration and locales, identities and sessions.</summary>
 public class ServiceTests
 {
@@ -36,7 +36,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J9_SchedulesAndEvents()
+    public void SchedulesAndEvents()
     {
         using var s = new StandIn();
         var em = s.Proxy<eventManagementService1>();
@@ -69,7 +69,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J10_Notifications()
+    public void Notifications()
     {
         using var s = new StandIn();
         var cm = s.SignOn();
@@ -90,7 +90,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J11_SearchTheIndexAndKeepItCurrent()
+    public void SearchTheIndexAndKeepItCurrent()
     {
         using var s = new StandIn();
         var iu = s.Proxy<indexUpdateService1>();
@@ -118,7 +118,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J12_ModelMetadata()
+    public void ModelMetadata()
     {
         using var s = new StandIn();
         var md = s.Proxy<metadataService1>();
@@ -133,7 +133,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J13_Cubes()
+    public void ManageCubes()
     {
         using var s = new StandIn();
         var qs = s.Proxy<queryService1>();
@@ -164,7 +164,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J14_ConfigurationAndLocales()
+    public void ConfigurationAndLocales()
     {
         using var s = new StandIn();
         var ss = s.Proxy<systemService1>();
@@ -189,7 +189,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J15_IdentityAndSessions()
+    public void IdentityAndSessions()
     {
         using var s = new StandIn();
         var cm = s.SignOn();

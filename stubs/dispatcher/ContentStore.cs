@@ -127,14 +127,14 @@ namespace Dispatcher
     {
         partial void RegisterContentStore()
         {
-            // ---- find (J2)
+            // ---- find
             On("contentManagerService.query", c =>
                 Query("result", c.Text("searchPath"), c.Param("properties"), c.Param("sortBy"), c.Param("options")));
             On("contentManagerService.queryMultiple", c => Node.Array("result", "queryReply", Replies(c)));
             On("contentManagerService.queryMultipleCache", c => Node.Bus("result", "queryMultipleResult",
                 Node.Str("cacheValidator", "v" + Store.Version), Node.Array("replies", "queryReply", Replies(c))));
 
-            // ---- change (J3)
+            // ---- change
             On("contentManagerService.add", c => AddUnder(c, "parentPath"));
             On("contentManagerService.addAnnotations", c => AddUnder(c, "containerPath"));
             On("contentManagerService.update", c =>
@@ -179,7 +179,7 @@ namespace Dispatcher
             On("contentManagerService.move", c => CopyMove(c, false, false));
             On("contentManagerService.moveRename", c => CopyMove(c, false, true));
 
-            // ---- administer (J4)
+            // ---- administer
             On("contentManagerService.activate", c => { Need(c.Text("searchPath"), "activate"); return null; });
             On("contentManagerService.activateURI", c =>
             {
