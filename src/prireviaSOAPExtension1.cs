@@ -204,8 +204,7 @@ namespace alsaren
             }
         
             //write out to memory stream
-            String resultingSOAP = soapString;
-            byte[] soapBytes = new UTF8Encoding().GetBytes(resultingSOAP);
+            byte[] soapBytes = new UTF8Encoding().GetBytes(soapString);
             newStream.SetLength(soapBytes.Length);
             return new MemoryStream(soapBytes, 0, soapBytes.Length, true) { Position = 0 };
         

@@ -166,14 +166,13 @@ namespace alsaren
                 string attrVal = childNode.Attributes.GetNamedItem(typeAttr, xsiURI).Value;
                 if ((childNode.SelectSingleNode("Value") == null) && (attrVal.EndsWith(":" + optionType)))
                 {
-                    XmlNode valueParent = childNode;
                     XmlElement valueNode = document.CreateElement("Value");
                     valueNode.SetAttribute(typeAttr, xsiURI, "xsd:string");
                     // Setting InnerText flattens any child markup into plain text before the node
                     // is moved into Value.
-                    valueNode.InnerText = valueParent.InnerText;
-                    valueParent.InnerText = "";
-                    valueParent.AppendChild(valueNode);
+                    valueNode.InnerText = childNode.InnerText;
+                    childNode.InnerText = "";
+                    childNode.AppendChild(valueNode);
                 }
             }
         }
